@@ -9,9 +9,6 @@ using System.Security.Principal;
 
 public partial class Calendar : System.Web.UI.Page
 {
-    protected System.Web.UI.WebControls.Calendar Calendar1;
-    protected HtmlForm form1;
-
     protected void Page_Load(object sender, EventArgs e)
     {
 
